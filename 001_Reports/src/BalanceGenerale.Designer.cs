@@ -2,7 +2,7 @@ namespace Reports
 {
 	using System;
 
-	public partial class Report : PRIVIVAN.Framework.Windows.Report.BandReport
+	public partial class Report : EBP.Framework.Windows.Report.BandReport
 	{
 
 

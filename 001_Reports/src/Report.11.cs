@@ -2,19 +2,11 @@ using System;
 using System.Drawing.Printing;
 using System.Linq.Expressions;
 using Stimulsoft.Base;
-using Stimulsoft.Base.Context;
 using Stimulsoft.Base.Drawing;
-using Stimulsoft.Base.Json;
-using Stimulsoft.Base.Json.Linq;
-using Stimulsoft.Report.Export;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Dictionary;
-using Stimulsoft.Report.Components.Table;
-using Stimulsoft.Report.Design.Tools;
-using Stimulsoft.Report.Painters;
-using Stimulsoft.Report.Units;
 using Stimulsoft.Report;
-using PRIVIVAN.Framework.Windows.Report;
+using EBP.Framework.Windows.Report;
 
 namespace Reports
 {

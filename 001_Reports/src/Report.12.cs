@@ -7,16 +7,9 @@ using System.Xml;
 using System.Security.Cryptography;
 using Stimulsoft.Base;
 using Stimulsoft.Base.Drawing;
-using Stimulsoft.Base.Json;
-using Stimulsoft.Base.Json.Linq;
-using Stimulsoft.Base.Serializing;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Dictionary;
-using Stimulsoft.Report.Export;
 using Stimulsoft.Report.Print;
-using Stimulsoft.Report.Gauge;
-using Stimulsoft.Report.Chart;
-using Stimulsoft.Report.Map;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Engine;
 namespace Reports

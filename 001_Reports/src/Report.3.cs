@@ -10,33 +10,22 @@ namespace Reports
 
     using EBP.Framework.Windows;
 
-    using EBP.Data;
 
-    using EBP.Data.Technical;
 
-    using EBP.Data.Publication;
 
-    using EBP.Data.Security;
 
-    using EBP.Data.Smb;
 
     using EBP.Framework;
 
-    using EBP.Buildings.Detail;
 
     using Reports;
 
-    using EBP.Framework.Data;
 
-    using Saga.OpenPaye.Data;
 
     using EBP.Framework.Windows.Report.BandReportServices.Components;
 
-    using EBP.Framework.Windows.Report.BandReportServices.Components.Charts;
 
-    using EBP.Framework.Windows.Report.Cross;
 
-    using EBP.Framework.Windows.Report.CrossServices.Components;
 
     using Stimulsoft.Base;
 
@@ -46,17 +35,11 @@ namespace Reports
 
     using Stimulsoft.Report.Components;
 
-    using Stimulsoft.Report.CrossTab;
 
-    using Stimulsoft.Report.BarCodes;
 
-    using Stimulsoft.Report.Gauge;
 
-    using Stimulsoft.Report.Map;
 
-    using Stimulsoft.Report.Chart;
 
-    using Stimulsoft.Report.Maps;
 
     using Stimulsoft.Base.Drawing;
 
@@ -72,7 +55,6 @@ namespace Reports
     using System.Windows.Forms;
 
 
-    using Stimulsoft.Base.Zip;
 
 
     using Stimulsoft.Report.Events;

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Stimulsoft.Controls;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Print;
 using EBP.Framework.Windows.Report;

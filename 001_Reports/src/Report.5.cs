@@ -1,13 +1,10 @@
 namespace Reports
 {
-	using CoreToolkitReportsEntities;
 	using Reports;
-	using Reports.DataSources;
 	using System;
 	using System.Data;
 	using Stimulsoft.Report;
 	using Stimulsoft.Base;
-	using Stimulsoft.Report.Dialogs;
 	using System.ComponentModel;
 	using Stimulsoft.Report.Dictionary;
 	using Stimulsoft.Report.Components;
@@ -16,20 +13,10 @@ namespace Reports
 	using System.Diagnostics;
 	using System.Drawing;
 	using Stimulsoft.Report.Events;
-	using Stimulsoft.Report.CrossTab;
 	using Stimulsoft.Report.Engine;
-	using Stimulsoft.Base.Design;
-	using Stimulsoft.Base.Localization;
-	using Stimulsoft.Report.Dictionary.Design;
-	using Stimulsoft.Report.Dashboard;
 	using Stimulsoft.Report.Print;
-	using Stimulsoft.Report.Maps;
-	using Stimulsoft.Report.Chart;
 	using Stimulsoft.Report.Components.TextFormats;
-	using Stimulsoft.Report.Mobile;
 	using EBP.Framework.Windows.Report.BandReportDictionary;
-	using EBP.Framework.Windows.Report.BandReportDataSources;
-	using EBP.Framework.Windows.Report.DefaultDatabases;
 	using EBP.Framework.Windows.Report.BandReportServices;
 	using EBP.Framework.Windows.Report;
 	using EBP.Framework.Windows.Report.BandReportServices.Components;

@@ -5,9 +5,8 @@ using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Dictionary;
 using Stimulsoft.Report.Components;
-using Stimulsoft.Report.Chart;
 using System.Windows.Forms;
-using PRIVIVAN.Framework.Windows.Report;
+using EBP.Framework.Windows.Report;
 
 namespace Reports
 {

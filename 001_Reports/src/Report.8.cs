@@ -1,19 +1,13 @@
 using System;
 namespace Reports
 {
-    using EBP.Framework.Windows.Properties;
     using EBP.Framework;
-    using EBP.Framework.Entity;
-    using EBP.Framework.Services;
     using EBP.Framework.Windows;
     using EBP.Framework.Windows.Report;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Dictionary;
-    using Stimulsoft.Report.Export;
     using Stimulsoft.Report.Components;
     using System.Drawing.Printing;
-    using EBP.Framework.Types;
     using System.Windows.Forms;
     using Stimulsoft.Base.Drawing;
     

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Drawing.Drawing2D;
-using EBP.Framework.Windows.Report.Tools.Net;
-using EBP.Framework.Windows.Report.Tools.String;
 using EBP.Framework.Windows.Report.BandReportServices.Components;
 using System.Runtime.CompilerServices;
 using Stimulsoft.Report;

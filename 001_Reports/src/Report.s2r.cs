@@ -2,32 +2,19 @@ namespace Reports
 {
     using System;
     using EBP.Framework.Windows.Report.BandReportServices;
-    using Stimulsoft.Base.Json.Converters;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Print;
     using EBP.Framework.Windows.Report.BandReportServices.Components;
-    using EBP.Framework.Windows.Report.BandReportServices.Components.Table;
     using Stimulsoft.Report.Events;
-    using Stimulsoft.Report.Rendering;
-    using Stimulsoft.Report.Layout;
-    using Stimulsoft.Report.Painters;
-    using Stimulsoft.Report.Viewer;
     using Stimulsoft.Report.Components;
-    using Stimulsoft.Report.Design;
-    using Stimulsoft.Report.CodeDom;
-    using Stimulsoft.Report.Chart;
     using Stimulsoft.Report.Engine;
-    using Stimulsoft.Report.BarCodes;
     using Stimulsoft.Base;
-    using Stimulsoft.Base.Drawing.Design;
     using System.Data;
     using System.Drawing;
     using System.Drawing.Design;
     using System.Drawing.Drawing2D;
     using System.Drawing.Printing;
-    using Stimulsoft.Base.Json;
-    using Stimulsoft.Report.Export;
     using Stimulsoft.Report.Dictionary;
     using System.Windows.Forms;
     

@@ -7,7 +7,6 @@ namespace Reports
     using System.Drawing.Imaging;
     using System.Drawing.Design;
     using System.Windows.Forms.Design;
-    using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report;
     using Stimulsoft.Base;
     using Stimulsoft.Base.Drawing;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using EBP.Framework;
 using EBP.Framework.Windows;
 using EBP.Framework.Windows.Report;
-using Stimulsoft.Base.Serializing;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Dictionary;

@@ -2,17 +2,11 @@ using System;
 using System.Windows.Forms;
 
 using Stimulsoft.Report;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Dictionary;
 using EBP.Framework.Windows;
 using EBP.Framework.Windows.Report;
 using EBP.Framework.Windows.Report.BandReportServices.Components;
-using EBP.Framework.Windows.Report.DataServices;
-using EBP.Framework.Windows.Report.DataServices.ConfigServices;
-using EBP.Framework.Windows.Report.DocumentStructure;
-using EBP.Framework.Windows.Report.ReportServices;
-using EBP.Framework.Windows.Report.ReportServices.Components.EBPScript;
 
 namespace Reports
 {

@@ -7,21 +7,12 @@ using Stimulsoft.Report.Dictionary;
 using Stimulsoft.Report;
 using EBP.Framework.Windows.Report;
 using Stimulsoft.Report.Print;
-using Stimulsoft.Base.Serializing;
-using Stimulsoft.Report.PivotGrid;
-using Stimulsoft.Report.Chart;
-using Stimulsoft.Report.Maps;
-using Stimulsoft.Report.Gauge;
-using EBP.Framework.Windows.Report.BandReportServices.Interfaces;
 using EBP.Framework.Windows.Report.BandReportServices.Components;
 using System.CodeDom.Compiler;
 using Stimulsoft.Report.Components.TextFormats;
 using System.Windows.Forms;
 using Stimulsoft.Report.Components;
-using Stimulsoft.Base.Annotations;
 using Stimulsoft.Report.Events;
-using Stimulsoft.Base.Design;
-using EBP.Framework.Windows.Report.BandReportServices.Styles;
 
 namespace Reports
 {

@@ -1,13 +1,13 @@
 using System;
 using System.Drawing;
-using PRIVIVAN.Framework;
+using EBP.Framework;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Dictionary;
 
 
 namespace Reports
 {
-	public partial class Report : PRIVIVAN.Framework.Windows.Report.BandReport
+	public partial class Report : EBP.Framework.Windows.Report.BandReport
 	{
 		#region classes
 		/// <summary>

@@ -2,12 +2,7 @@ using System;
 using System.Windows.Forms;
 using Stimulsoft.Base;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Components;
-using EBP.Framework.Windows.Data;
-using EBP.Framework.Windows.Model;
-using EBP.Accounting.Module.Data;
-using EBP.Accounting.Module.Business;
 using EBP.Framework.Windows.Report;
 
 namespace Reports

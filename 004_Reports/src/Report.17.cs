@@ -4,11 +4,8 @@ namespace Reports
     using System.Collections.Generic;
     using System.ComponentModel;
     using Stimulsoft.Base;
-    using Stimulsoft.Base.Localization;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Print;
-    using Stimulsoft.Report.Rendering2;
     using EBP.Framework.Windows.Report;
     
     

@@ -3,9 +3,7 @@
 namespace Reports
 {
     using Stimulsoft.Base;
-    using Stimulsoft.Base.Context;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Components;
     using System;
     using System.Collections.Generic;

@@ -1,10 +1,10 @@
 using System;
 using System.Drawing;
 using System.Drawing.Printing;
-using PRIVIVAN.Accounting.Module.Report;
-using PRIVIVAN.Framework.Windows.Report;
-using PRIVIVAN.Framework.Windows.Report.BandReportServices;
-using PRIVIVAN.Framework.Windows.Report.BandReportServices.Components;
+using EBP.Accounting.Module.Report;
+using EBP.Framework.Windows.Report;
+using EBP.Framework.Windows.Report.BandReportServices;
+using EBP.Framework.Windows.Report.BandReportServices.Components;
 using Stimulsoft.Base;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report;

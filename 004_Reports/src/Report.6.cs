@@ -5,10 +5,8 @@ namespace Reports
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Components;
-    using Stimulsoft.Report.Components.Table;
     using Stimulsoft.Report.Components.TextFormats;
     using Stimulsoft.Report.Dictionary;
-    using Stimulsoft.Report.Export;
     using Stimulsoft.Report.Events;
     
     

@@ -7,17 +7,13 @@ using System.Runtime.Serialization.Formatters.Binary;
 using System.Drawing.Drawing2D;
 using System.Resources;
 
-using Stimulsoft.Controls;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Dictionary;
-using Stimulsoft.Report.Design;
 using Stimulsoft.Report.Components;
-using Stimulsoft.Report.Preview;
 using Stimulsoft.Report.Print;
 using Stimulsoft.Report.Engine;
 
-using EBP.Accounting.Module.Data;
 
 using EBP.Framework;
 using EBP.Framework.Windows.Report;

@@ -4,13 +4,9 @@ namespace Reports
     using System.Collections.Generic;
     using Stimulsoft.Base;
     using Stimulsoft.Base.Drawing;
-    using Stimulsoft.Base.Meters;
 	using Stimulsoft.Report;
-    using Stimulsoft.Report.Dialogs;
-    using Stimulsoft.Report.Chart;
     using Stimulsoft.Report.Dictionary;
     using Stimulsoft.Report.Events;
-    using Stimulsoft.Base.Json.Linq;
     using Stimulsoft.Report.Engine;
     using Stimulsoft.Report.Print;
     using Stimulsoft.Report.Components;

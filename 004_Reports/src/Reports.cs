@@ -1,11 +1,8 @@
 using System;
-using EBP.Framework.Windows.Expressions;
 using EBP.Framework.Windows.Report;
-using EBP.Framework.Windows.Report.Resources;
 using EBP.Framework.Windows;
 using Stimulsoft.Base;
 using Stimulsoft.Base.Drawing;
-using Stimulsoft.Base.Json;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Dictionary;
 using Stimulsoft.Report.Components;

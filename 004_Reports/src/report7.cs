@@ -1,6 +1,5 @@
 using System;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Dialogs;
 using System.Windows.Forms;
 using Stimulsoft.Report.Events;
 using System.Data;
@@ -9,7 +8,6 @@ using System.Data.SqlClient;
 using Stimulsoft.Report.Print;
 using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Components.TextFormats;
-using Stimulsoft.Report.Export;
 using Microsoft.VisualBasic;
 using Stimulsoft.Report.Dictionary;
 using Stimulsoft.Base.Drawing;
