@@ -1,0 +1,45 @@
+using System;
+using System.Data;
+using System.Globalization;
+using System.IO;
+using System.Threading;
+using Stimulsoft.Report;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Reports.Tests
+{
+    /// <summary>Renders a report as the example host does: French culture, RegData, Render.</summary>
+    internal static class Rendering
+    {
+        public static T Run<T>(T report, DataSet data) where T : StiReport
+        {
+            var culture = (CultureInfo)CultureInfo.GetCultureInfo("fr-FR").Clone();
+            culture.NumberFormat.NumberGroupSeparator = "\u00A0";
+            Thread.CurrentThread.CurrentCulture = culture;
+            report.RegData(data);
+            report.Render();
+            return report;
+        }
+
+        /// <summary>Reads a sample data file of the example host (host/data).</summary>
+        public static DataSet Sample(string file)
+        {
+            var dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
+            while (!File.Exists(Path.Combine(dir.FullName, "Reports.sln"))) dir = dir.Parent;
+            var data = new DataSet();
+            data.ReadXml(Path.Combine(dir.FullName, "host", "data", file));
+            return data;
+        }
+
+        /// <summary>Adds a table of string columns with one row per values array.</summary>
+        public static DataTable AddTable(this DataSet data, string name, string[] columns, params object[][] rows)
+        {
+            var table = data.Tables.Add(name);
+            foreach (var column in columns) table.Columns.Add(column);
+            foreach (var row in rows) table.Rows.Add(row);
+            return table;
+        }
+    }
+}
