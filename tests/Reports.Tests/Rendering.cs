@@ -33,12 +33,14 @@ namespace Reports.Tests
             return data;
         }
 
-        /// <summary>Adds a table of string columns with one row per values array.</summary>
+        /// <summary>Adds a table of string columns, as a data file gives them, with one row per
+        /// values array (written in the invariant culture).</summary>
         public static DataTable AddTable(this DataSet data, string name, string[] columns, params object[][] rows)
         {
             var table = data.Tables.Add(name);
             foreach (var column in columns) table.Columns.Add(column);
-            foreach (var row in rows) table.Rows.Add(row);
+            foreach (var row in rows)
+                table.Rows.Add(Array.ConvertAll(row, v => v == null ? (object)DBNull.Value : Convert.ToString(v, CultureInfo.InvariantCulture)));
             return table;
         }
     }
