@@ -44,6 +44,10 @@ namespace Stimulsoft.Report.Components
         internal void InvokeAfterPrint() { AfterPrint?.Invoke(this, EventArgs.Empty); }
 
         internal StiComponent Copy() { return (StiComponent)MemberwiseClone(); }
+
+        /// <summary>On a printed copy: the report and the output page it was printed on.</summary>
+        internal StiReport PrintedBy { get; set; }
+        internal int PrintedPage { get; set; }
     }
 
     public class StiContainer : StiComponent, IStiBrush, IStiBorder
@@ -78,15 +82,29 @@ namespace Stimulsoft.Report.Components
     public class StiDynamicBand : StiContainer
     {
         public bool NewPageBefore { get; set; }
+
+        /// <summary>Printed again on each page that the band's data continues on (a footer: at the
+        /// bottom of each page it leaves).</summary>
+        public bool PrintOnAllPages { get; set; }
+
+        public event EventHandler BeginRender;
+        public event EventHandler Rendering;
+        public event EventHandler EndRender;
+
+        internal void InvokeBeginRender() { BeginRender?.Invoke(this, EventArgs.Empty); }
+        internal void InvokeRendering() { Rendering?.Invoke(this, EventArgs.Empty); }
+        internal void InvokeEndRender() { EndRender?.Invoke(this, EventArgs.Empty); }
     }
 
+    /// <summary>A data band's header; by default it prints again at the top of each page its data
+    /// continues on.</summary>
     public class StiHeaderBand : StiDynamicBand
     {
+        public StiHeaderBand() { PrintOnAllPages = true; }
     }
 
     public class StiFooterBand : StiDynamicBand
     {
-        public bool PrintOnAllPages { get; set; }
     }
 
     public class StiGroupFooterBand : StiDynamicBand
@@ -99,9 +117,6 @@ namespace Stimulsoft.Report.Components
         public StiGroupSummaryType SummaryType { get; set; }
 
         public event StiValueEventHandler GetValue;
-        public event EventHandler BeginRender;
-        public event EventHandler Rendering;
-        public event EventHandler EndRender;
 
         internal object InvokeGetValue()
         {
@@ -109,10 +124,6 @@ namespace Stimulsoft.Report.Components
             GetValue?.Invoke(this, e);
             return e.Value;
         }
-
-        internal void InvokeBeginRender() { BeginRender?.Invoke(this, EventArgs.Empty); }
-        internal void InvokeRendering() { Rendering?.Invoke(this, EventArgs.Empty); }
-        internal void InvokeEndRender() { EndRender?.Invoke(this, EventArgs.Empty); }
     }
 
     public class StiDataBand : StiDynamicBand
@@ -152,9 +163,16 @@ namespace Stimulsoft.Report.Components
 
         public event StiGetValueEventHandler GetValue;
 
-        internal StiGetValue EndValue { get; private set; }
+        /// <summary>The printed copies of this text that wait for their final value.</summary>
+        internal List<StiSimpleText> Pending { get; } = new List<StiSimpleText>();
 
-        public void SetText(StiGetValue getValue) { EndValue = getValue; }
+        /// <summary>Replaces each printed copy kept since the last call by the delegate's result.</summary>
+        public void SetText(StiGetValue getValue)
+        {
+            var copies = Pending.ToArray();
+            Pending.Clear();
+            foreach (var copy in copies) copy.PrintedBy.Complete(copy, getValue);
+        }
 
         internal StiGetValueEventArgs InvokeGetValue()
         {
@@ -199,6 +217,9 @@ namespace Stimulsoft.Report.Components
         public Color ContourColor { get; set; }
 
         public event StiValueEventHandler GetChecked;
+
+        /// <summary>On a printed copy: whether it printed checked.</summary>
+        internal bool Checked { get; set; }
 
         internal object InvokeGetChecked()
         {
