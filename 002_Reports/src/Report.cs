@@ -330,7 +330,10 @@ namespace Reports
 
         public void GroupHeaderBandAux__GetValue(object sender, StiValueEventArgs e)
         {
-            e.Value = this.Données_du_Grand_Livre.auxAccountNumberDisplay;
+            // Like Sort3, the key is the auxiliary number only when TotalByAux is on. Otherwise
+            // the lines of a collective account aren't sorted by auxiliary, and each change of
+            // auxiliary would open a hidden group whose BeforePrint restarts the running balance.
+            e.Value = this.GrandLivreSettingsEntity.TotalByAux ? this.Données_du_Grand_Livre.auxAccountNumberDisplay : "";
         }
 
         private void GroupHeaderBandAux_Conditions(object sender, EventArgs e)

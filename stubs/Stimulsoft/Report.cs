@@ -81,6 +81,8 @@ namespace Stimulsoft.Report
         public int PageNumber { get; protected internal set; }
         public int TotalPageCount { get; protected internal set; }
         public DateTime Time { get; } = DateTime.Now;
+        /// <summary>The page number and the page count: "Page N/M".</summary>
+        public string PageNofM { get { return "Page " + PageNumber + "/" + TotalPageCount; } }
 
         public event EventHandler BeginRender;
         public event EventHandler Rendering;

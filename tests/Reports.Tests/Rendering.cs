@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Globalization;
 using System.IO;
+using System.Runtime.CompilerServices;
 using System.Threading;
 using Stimulsoft.Report;
 using Xunit;
@@ -24,12 +25,11 @@ namespace Reports.Tests
         }
 
         /// <summary>Reads a sample data file of the example host (host/data).</summary>
-        public static DataSet Sample(string file)
+        public static DataSet Sample(string file, [CallerFilePath] string here = "")
         {
-            var dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
-            while (!File.Exists(Path.Combine(dir.FullName, "Reports.sln"))) dir = dir.Parent;
+            var root = Path.GetDirectoryName(Path.GetDirectoryName(Path.GetDirectoryName(here)));
             var data = new DataSet();
-            data.ReadXml(Path.Combine(dir.FullName, "host", "data", file));
+            data.ReadXml(Path.Combine(root, "host", "data", file));
             return data;
         }
 
