@@ -899,7 +899,7 @@ System.Convert.IsDBNull(EntryLineData[""JournalCurrencyCode""]) || AccountingOpt
 ?
 	Format(""{0:N""+AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber+""}"",Sum(EntryLineData.Credit))
 :
-	Format(""{0:N""+EntryLineData[""JournalCurrencyDecimalCount""]+""}"",Sum(DataEntryLine,EntryLineData[""CurrencyInformations_CurrencyCredit""]))
+	Format(""{0:N""+EntryLineData[""JournalCurrencyDecimalCount""]+""}"",Sum(DataBand2,EntryLineData[""CurrencyInformations_CurrencyCredit""]))
 }";
             this.Text148.HorAlignment = StiTextHorAlignment.Right;
             this.Text148.Name = "Text148";
@@ -926,7 +926,7 @@ System.Convert.IsDBNull(EntryLineData[""JournalCurrencyCode""]) || AccountingOpt
 ?
 	Format(""{0:N""+AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber+""}"",Sum(EntryLineData.Debit))
 :
-	Format(""{0:N""+EntryLineData[""JournalCurrencyDecimalCount""]+""}"",Sum(DataEntryLine,EntryLineData[""CurrencyInformations_CurrencyDebit""]))
+	Format(""{0:N""+EntryLineData[""JournalCurrencyDecimalCount""]+""}"",Sum(DataBand2,EntryLineData[""CurrencyInformations_CurrencyDebit""]))
 }";
             this.Text149.HorAlignment = StiTextHorAlignment.Right;
             this.Text149.Name = "Text149";

@@ -112,7 +112,7 @@ namespace Reports
             e.Value = "#%#{\r\nSystem.Convert.IsDBNull(EntryLineData[\"JournalCurrencyCode\"]) || AccountingOptionsEntity.Fe" +
     "aturesAvailable_IsMultiCurrencyEnabled == false\r\n?\r\n\tFormat(\"{0:N\"+AccountingOptionsEntity.F" +
     "olderCurrencyOptions_DecimalNumber+\"}\",Sum(EntryLineData.Credit))\r\n:\r\n\tFormat(\"{0:N\"+EntryLi" +
-    "neData[\"JournalCurrencyDecimalCount\"]+\"}\",Sum(DataEntryLine,EntryLineData[\"CurrencyInfo" +
+    "neData[\"JournalCurrencyDecimalCount\"]+\"}\",Sum(DataBand2,EntryLineData[\"CurrencyInfo" +
     "rmations_CurrencyCredit\"]))\r\n}";
             e.StoreToPrinted = true;
         }
@@ -146,7 +146,7 @@ namespace Reports
             e.Value = "#%#{\r\nSystem.Convert.IsDBNull(EntryLineData[\"JournalCurrencyCode\"]) || AccountingOptionsEntity.Fe" +
     "aturesAvailable_IsMultiCurrencyEnabled == false\r\n?\r\n\tFormat(\"{0:N\"+AccountingOptionsEntity.F" +
     "olderCurrencyOptions_DecimalNumber+\"}\",Sum(EntryLineData.Debit))\r\n:\r\n\tFormat(\"{0:N\"+EntryLine" +
-    "Data[\"JournalCurrencyDecimalCount\"]+\"}\",Sum(DataEntryLine,EntryLineData[\"CurrencyInformat" +
+    "Data[\"JournalCurrencyDecimalCount\"]+\"}\",Sum(DataBand2,EntryLineData[\"CurrencyInformat" +
     "ions_CurrencyDebit\"]))\r\n}";
             e.StoreToPrinted = true;
         }
@@ -310,7 +310,7 @@ namespace Reports
                 // The array holds pairs of direction and column. SortOrder always comes first, so
                 // lines stay grouped in the same order whichever sort is chosen. IndexInEntry
                 // comes last to break ties between lines of the same entry.
-                DataEntryLine.Sort = new string[] {
+                DataBand2.Sort = new string[] {
                         "ASC",
                         "SortOrder",
                         "ASC",
@@ -330,7 +330,7 @@ namespace Reports
             {
                 // This is journal order: the lines follow their position in the journal, then
                 // their position in the entry.
-                DataEntryLine.Sort = new string[] {
+                DataBand2.Sort = new string[] {
                         "ASC",
                         "SortOrder",
                         "ASC",
@@ -407,10 +407,11 @@ namespace Reports
         
         public void Text31__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            // A non-empty multi-selection text always takes precedence. Without one, equal bounds
+            // A non-empty multi-selection text always takes precedence, after "Multisélection de
+            // journaux : " as in the Expression and in Text16 and Text109. Without one, equal bounds
             // print a single journal, for example From "AC" and To "AC" give "Journal AC".
             // Different bounds print a range. The result always ends with a line break.
-            e.Value = ToString(sender, ((string.IsNullOrEmpty(JournalSettingsEntity.JournalRange_From_multiselection) && (JournalSettingsEntity.JournalRange_From == JournalSettingsEntity.JournalRange_To)) ? ("Journal " + JournalSettingsEntity.JournalRange_From) : ((string.IsNullOrEmpty(JournalSettingsEntity.JournalRange_From_multiselection) ? ("Du journal " + JournalSettingsEntity.JournalRange_From + " au journal " + JournalSettingsEntity.JournalRange_To) : (JournalSettingsEntity.JournalRange_From_multiselection )))), true) + "\r\n";
+            e.Value = ToString(sender, ((string.IsNullOrEmpty(JournalSettingsEntity.JournalRange_From_multiselection) && (JournalSettingsEntity.JournalRange_From == JournalSettingsEntity.JournalRange_To)) ? ("Journal " + JournalSettingsEntity.JournalRange_From) : ((string.IsNullOrEmpty(JournalSettingsEntity.JournalRange_From_multiselection) ? ("Du journal " + JournalSettingsEntity.JournalRange_From + " au journal " + JournalSettingsEntity.JournalRange_To) : ("Multisélection de journaux : " + JournalSettingsEntity.JournalRange_From_multiselection)))), true) + "\r\n";
         }
         
         private void PageHeaderBand4_Conditions(object sender, System.EventArgs e)

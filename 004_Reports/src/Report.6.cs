@@ -96,7 +96,7 @@ namespace Reports
         public void Text1__GetValue(object sender, StiGetValueEventArgs e)
         {
             // A DBNull currency code is labelled "Euro".
-            e.Value = ("Devise : " + this.ToString(sender, (Convert.IsDBNull(GroupByAccount.CurrencyCode) ? "Euro" : GroupByAccount.CurrencyCode), true));
+            e.Value = ("Devise : " + this.ToString(sender, (Convert.IsDBNull(GroupByAccount["CurrencyCode"]) ? "Euro" : GroupByAccount.CurrencyCode), true));
         }
 
         public void GroupHeaderBand3__GetValue(object sender, StiValueEventArgs e)
@@ -403,7 +403,7 @@ namespace Reports
             // This is the text that is finally printed. Its currency test and sums must stay
             // identical to Text36__GetValue, or the deferred value and the first pass will
             // disagree.
-            return Text36.TextFormat.Format(this.CheckExcelValue(sender, (Convert.IsDBNull(GroupByAccount.CurrencyCode)
+            return Text36.TextFormat.Format(this.CheckExcelValue(sender, (Convert.IsDBNull(GroupByAccount["CurrencyCode"])
                             ? this.Format("{0:N" + AccountingOptionsEntity.FolderCurrencyOptions_DecimalNumber + "}", ((decimal)(StiReport.ChangeType(Text36_Sum1.GetValue(), typeof(decimal), true)) - (decimal)(StiReport.ChangeType(Text36_Sum2.GetValue(), typeof(decimal), true))))
                             : this.Format("{0:N" + GroupByAccount.DecimalCount + "}", ((decimal)(StiReport.ChangeType(Text36_Sum3.GetValue(), typeof(decimal), true)) - (decimal)(StiReport.ChangeType(Text36_Sum4.GetValue(), typeof(decimal), true)))))));
         }

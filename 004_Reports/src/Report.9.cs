@@ -390,11 +390,12 @@ namespace Reports
 		}
 
 		/// <summary>
-		/// Only the currency-amount sums of Text7, Text4, Text148 and Text149 are fed here, once
-		/// per rendered entry line. Their base-amount partners (Text7_Sum1, Text4_Sum1,
-		/// Text148_Sum1, Text149_Sum1) are fed from the GroupHeader2 and GroupHeaderBand9 Rendering
-		/// handlers. The two figures of one text therefore come from different bands, so moving a
-		/// CalcItem between these handlers changes which rows it counts.
+		/// Only the currency-amount sums of Text7 and Text4 are fed here, once per rendered entry
+		/// line; those of Text148 and Text149 (PageAuxi) are fed in DataBand2__Rendering. Their
+		/// base-amount partners (Text7_Sum1, Text4_Sum1, Text148_Sum1, Text149_Sum1) are fed from
+		/// the GroupHeader2 and GroupHeaderBand9 Rendering handlers. The two figures of one text
+		/// therefore come from different bands, so moving a CalcItem between these handlers changes
+		/// which rows it counts.
 		/// </summary>
 		public void DataEntryLine__Rendering(object sender, System.EventArgs e)
 		{
@@ -420,25 +421,33 @@ namespace Reports
 				Stimulsoft.Report.StiLogService.Write(this.GetType(), e2);
 				this.WriteToReportRenderingMessages("Text4_Sum2 " + e2.Message);
 			}
+		}
+
+		/// <summary>
+		/// The currency-amount sums of Text148 and Text149, PageAuxi's month totals, fed once per
+		/// entry line of PageAuxi's own band DataBand2, as their Sum(DataBand2, ...) reads.
+		/// </summary>
+		public void DataBand2__Rendering(object sender, System.EventArgs e)
+		{
 			try
 			{
 				((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)this.Text148_Sum2).CalcItem(this.EntryLineData["CurrencyInformations_CurrencyCredit"]);
 			}
-			catch (System.Exception e3)
+			catch (System.Exception e1)
 			{
-				Stimulsoft.Report.StiLogService.Write(this.GetType(), "DataEntryLine RenderingEvent Text148_Sum2 ...ERROR");
-				Stimulsoft.Report.StiLogService.Write(this.GetType(), e3);
-				this.WriteToReportRenderingMessages("Text148_Sum2 " + e3.Message);
+				Stimulsoft.Report.StiLogService.Write(this.GetType(), "DataBand2 RenderingEvent Text148_Sum2 ...ERROR");
+				Stimulsoft.Report.StiLogService.Write(this.GetType(), e1);
+				this.WriteToReportRenderingMessages("Text148_Sum2 " + e1.Message);
 			}
 			try
 			{
 				((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)this.Text149_Sum2).CalcItem(this.EntryLineData["CurrencyInformations_CurrencyDebit"]);
 			}
-			catch (System.Exception e4)
+			catch (System.Exception e2)
 			{
-				Stimulsoft.Report.StiLogService.Write(this.GetType(), "DataEntryLine RenderingEvent Text149_Sum2 ...ERROR");
-				Stimulsoft.Report.StiLogService.Write(this.GetType(), e4);
-				this.WriteToReportRenderingMessages("Text149_Sum2 " + e4.Message);
+				Stimulsoft.Report.StiLogService.Write(this.GetType(), "DataBand2 RenderingEvent Text149_Sum2 ...ERROR");
+				Stimulsoft.Report.StiLogService.Write(this.GetType(), e2);
+				this.WriteToReportRenderingMessages("Text149_Sum2 " + e2.Message);
 			}
 		}
 
@@ -494,7 +503,7 @@ namespace Reports
 		/// <summary>
 		/// Text147 takes all four amounts in the same order as Text5. Text148_Sum1 takes base
 		/// credit and Text149_Sum1 takes base debit. Their currency partners are fed per entry line
-		/// in DataEntryLine__Rendering.
+		/// in DataBand2__Rendering.
 		/// </summary>
 		public void GroupHeaderBand9__Rendering(object sender, System.EventArgs e)
 		{

@@ -83,6 +83,9 @@ namespace Stimulsoft.Report.Components
     {
         public bool NewPageBefore { get; set; }
 
+        /// <summary>The band's first print starts no new page.</summary>
+        public bool SkipFirst { get; set; } = true;
+
         /// <summary>Printed again on each page that the band's data continues on (a footer: at the
         /// bottom of each page it leaves).</summary>
         public bool PrintOnAllPages { get; set; }
@@ -134,7 +137,6 @@ namespace Stimulsoft.Report.Components
         public int CountData { get; set; }
         public string DataSourceName { get; set; }
         public string OddStyle { get; set; }
-        public bool SkipFirst { get; set; }
         public string[] Sort { get; set; } = new string[0];
 
         public event StiFilterEventHandler GetFilter;

@@ -88,13 +88,19 @@ namespace Stimulsoft.Report.Dictionary
             get { return ReadColumn(Row, column); }
         }
 
+        /// <summary>A column of a row; the text of a data file comes back as the type that the
+        /// source declares for it (its column, or its property of that name).</summary>
         internal object ReadColumn(DataRow row, string column)
         {
             if (row == null) return null;
-            if (row.Table.Columns.Contains(column)) return row[column];
             var declared = Columns.FirstOrDefault(c => c.Name == column);
-            if (declared != null && row.Table.Columns.Contains(declared.NameInSource)) return row[declared.NameInSource];
-            return null;
+            object value = null;
+            if (row.Table.Columns.Contains(column)) value = row[column];
+            else if (declared != null && row.Table.Columns.Contains(declared.NameInSource)) value = row[declared.NameInSource];
+            var type = declared?.Type ?? GetType().GetProperties().FirstOrDefault(p => p.Name == column.Replace('.', '_') && p.GetIndexParameters().Length == 0)?.PropertyType;
+            if (value is string && type != null && type != typeof(string) && type != typeof(object))
+                return StiReport.ChangeType(value, type, true);
+            return value;
         }
 
         public StiDataRow GetParentData(string relationName)

@@ -20,6 +20,7 @@ namespace Stimulsoft.Report
         public int Number { get; internal set; }
         public StiPage Page { get; internal set; }
         public List<StiRenderedBand> Bands { get; } = new List<StiRenderedBand>();
+        internal bool HasBody { get; set; }
     }
 
     /// <summary>A printed band: the band and the printed copies of its texts and check boxes, left to right.</summary>
@@ -40,6 +41,7 @@ namespace Stimulsoft.Report
         private double freeHeight;
         private bool bodyPrinted;
         private readonly List<Block> activeBlocks = new List<Block>();
+        private readonly HashSet<StiComponent> printedBands = new HashSet<StiComponent>();
 
         public List<StiRenderedPage> RenderedPages { get; } = new List<StiRenderedPage>();
 
@@ -55,6 +57,7 @@ namespace Stimulsoft.Report
             PageNumber = 0;
             TotalPageCount = 0;
             outputPage = null;
+            printedBands.Clear();
             var sources = DataSources.Concat(Dictionary.Relations.SelectMany(r => new[] { r.ParentSource, r.ChildSource }));
             foreach (var source in sources.Where(s => s != null).Distinct())
             {
@@ -66,9 +69,23 @@ namespace Stimulsoft.Report
             foreach (StiPage page in Pages) RenderPage(page);
             lastOfSource = true;
             ClosePage();
+            DropPagesWithoutBody();
             TotalPageCount = RenderedPages.Count;
             PageNumber = TotalPageCount;
             InvokeEndRender();
+        }
+
+        /// <summary>A page on which no band of its body printed is dropped, where other pages
+        /// printed some; the pages are numbered again.</summary>
+        private void DropPagesWithoutBody()
+        {
+            if (!RenderedPages.Any(p => p.HasBody)) return;
+            RenderedPages.RemoveAll(p => !p.HasBody);
+            for (int i = 0; i < RenderedPages.Count; i++)
+            {
+                RenderedPages[i].Number = i + 1;
+                foreach (var component in RenderedPages[i].Bands.SelectMany(b => b.Components)) component.PrintedPage = i + 1;
+            }
         }
 
         private static DataRow FirstRow(StiDataSource source)
@@ -99,7 +116,7 @@ namespace Stimulsoft.Report
             page.InvokeBeforePrint();
             if (page.Enabled)
             {
-                if (outputPage != null && !page.PrintOnPreviousPage)
+                if (outputPage != null && (!page.PrintOnPreviousPage || !bodyPrinted))
                 {
                     lastOfSource = true;
                     ClosePage();
@@ -245,7 +262,7 @@ namespace Stimulsoft.Report
             }
             if (rows.Count == 0)
             {
-                if (source != null) source.Row = FirstRow(source);
+                if (source != null) source.Row = null;
                 return;
             }
             IOrderedEnumerable<Row> ordered = rows.OrderBy(r => 0);
@@ -292,7 +309,8 @@ namespace Stimulsoft.Report
             foreach (var footer in block.Footers) PrintBand(footer, true);
             data.InvokeEndRender();
             activeBlocks.Remove(block);
-            if (source != null) source.Row = FirstRow(source);
+            // Past its data band, a source stands after its last row: its columns read as null.
+            if (source != null) source.Row = null;
         }
 
         /// <summary>Closes the groups from the innermost to the given level: each footer prints
@@ -361,15 +379,19 @@ namespace Stimulsoft.Report
             {
                 band.InvokeBeforePrint();
                 if (!band.Enabled || !IsPrintedOnThisPage(band)) return;
+                bool first = printedBands.Add(band);
                 double height = band.ClientRectangle.Height;
-                if (body && bodyPrinted && ((band is StiDynamicBand dynamic && dynamic.NewPageBefore) || height > freeHeight + 1e-9))
+                bool newPage = band is StiDynamicBand dynamic && dynamic.NewPageBefore && !(first && dynamic.SkipFirst);
+                if (body && bodyPrinted && (newPage || height > freeHeight + 1e-9))
                     NewPage();
                 var printed = new StiRenderedBand { Band = band };
                 PrintChildren(band, printed, 0);
-                printed.Components.Sort((a, b) => a.ClientRectangle.X.CompareTo(b.ClientRectangle.X));
+                var leftToRight = printed.Components.OrderBy(c => c.ClientRectangle.X).ThenBy(c => c.ClientRectangle.Y).ToList();
+                printed.Components.Clear();
+                printed.Components.AddRange(leftToRight);
                 outputPage.Bands.Add(printed);
                 freeHeight -= height;
-                if (body) bodyPrinted = true;
+                if (body) bodyPrinted = outputPage.HasBody = true;
                 band.InvokeAfterPrint();
             }
             finally
@@ -516,7 +538,7 @@ namespace Stimulsoft.Report
                 text.Append("Page ").Append(page.Number).Append('/').Append(RenderedPages.Count).Append('\n');
                 foreach (var band in page.Bands)
                 {
-                    var values = band.Components.Select(PrintedText).ToList();
+                    var values = band.Components.Select(c => PrintedText(c).Replace("\r\n", " ").Replace('\n', ' ')).ToList();
                     if (values.Any(v => v.Length > 0)) text.Append(string.Join(" | ", values)).Append('\n');
                 }
             }

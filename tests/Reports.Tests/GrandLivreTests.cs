@@ -80,7 +80,7 @@ namespace Reports.Tests
             var report = Rendering.Run(new GrandLivre(), Rendering.Sample("grandlivre.xml"));
             var text = report.ExportText();
 
-            Assert.StartsWith("Page 1/1\nLibellé | Débit | Crédit | Solde\r\nProgressif | L\n401000  Fournisseurs | \n", text);
+            Assert.StartsWith("Page 1/1\nLibellé | Débit | Crédit | Solde Progressif | L\n401000  Fournisseurs | \n", text);
             Assert.Contains("05/03/24 | AC | Facture Papeterie Durand |  | 240,00 | -240,00 | A\n", text);
             Assert.Contains("C002 - Martin et fils | \n12/03/24 | VT | Facture 1002 Martin | 2\u00A0450,50 |  | 2\u00A0450,50 | \n15/04/24 | BQ | Acompte Martin |  | 1\u00A0000,00 | 1\u00A0450,50 | \n", text);
             Assert.Contains("Notes : Fournitures de bureau uniquement | \n", text);
