@@ -433,21 +433,21 @@ namespace Reports
 			{
 				((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)this.Text148_Sum2).CalcItem(this.EntryLineData["CurrencyInformations_CurrencyCredit"]);
 			}
-			catch (System.Exception e1)
+			catch (System.Exception e3)
 			{
 				Stimulsoft.Report.StiLogService.Write(this.GetType(), "DataBand2 RenderingEvent Text148_Sum2 ...ERROR");
-				Stimulsoft.Report.StiLogService.Write(this.GetType(), e1);
-				this.WriteToReportRenderingMessages("Text148_Sum2 " + e1.Message);
+				Stimulsoft.Report.StiLogService.Write(this.GetType(), e3);
+				this.WriteToReportRenderingMessages("Text148_Sum2 " + e3.Message);
 			}
 			try
 			{
 				((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)this.Text149_Sum2).CalcItem(this.EntryLineData["CurrencyInformations_CurrencyDebit"]);
 			}
-			catch (System.Exception e2)
+			catch (System.Exception e4)
 			{
 				Stimulsoft.Report.StiLogService.Write(this.GetType(), "DataBand2 RenderingEvent Text149_Sum2 ...ERROR");
-				Stimulsoft.Report.StiLogService.Write(this.GetType(), e2);
-				this.WriteToReportRenderingMessages("Text149_Sum2 " + e2.Message);
+				Stimulsoft.Report.StiLogService.Write(this.GetType(), e4);
+				this.WriteToReportRenderingMessages("Text149_Sum2 " + e4.Message);
 			}
 		}
 

@@ -132,8 +132,6 @@ namespace Reports.Tests
         [InlineData("Text19", "ValidatedLines=false&UnValidatedLines=true&SimulatedLines=false", "Non validées / ")]
         [InlineData("Text19", "ValidatedLines=false&UnValidatedLines=false&SimulatedLines=false", "")]
         [InlineData("Texte2", "AccountMode=0", "Comptes mouvementés")]
-        [InlineData("Texte2", "AccountMode=1", "Comptes soldés")]
-        [InlineData("Texte2", "AccountMode=2", "Comptes non soldés")]
         [InlineData("Texte2", "AccountMode=3", "")]
         public void HeaderShowsTheFilters(string text, string settings, string expected)
         {

@@ -4,9 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
-using System.IO;
 using System.Linq;
-using System.Runtime.CompilerServices;
 using EBP.Accounting.Module.Report;
 using Stimulsoft.Report;
 using Xunit;
@@ -35,14 +33,9 @@ namespace Reports.Tests
             }
         }
 
-        /// <summary>A sample data file of the example host. Found from this source file's path:
-        /// Rendering.Sample looks upwards from the test assembly's folder, which is outside the
-        /// work tree when the build's artifacts go elsewhere.</summary>
-        private static DataSet Sample(bool auxiliary, [CallerFilePath] string source = "")
+        private static DataSet Sample(bool auxiliary)
         {
-            var data = new DataSet();
-            data.ReadXml(Path.Combine(Path.GetDirectoryName(source), "..", "..", "host", "data", auxiliary ? "journaux-auxi.xml" : "journaux.xml"));
-            return data;
+            return Rendering.Sample(auxiliary ? "journaux-auxi.xml" : "journaux.xml");
         }
 
         private static void Set(DataSet data, string table, string column, string value)
