@@ -538,7 +538,7 @@ namespace Stimulsoft.Report
                 text.Append("Page ").Append(page.Number).Append('/').Append(RenderedPages.Count).Append('\n');
                 foreach (var band in page.Bands)
                 {
-                    var values = band.Components.Select(c => PrintedText(c).Replace("\r\n", " ").Replace('\n', ' ')).ToList();
+                    var values = band.Components.Select(c => OneLine(PrintedText(c))).ToList();
                     if (values.Any(v => v.Length > 0)) text.Append(string.Join(" | ", values)).Append('\n');
                 }
             }
@@ -552,10 +552,16 @@ namespace Stimulsoft.Report
             var text = new StringBuilder();
             foreach (var band in RenderedPages.SelectMany(p => p.Bands))
             {
-                var values = band.Components.Select(c => c is StiText t ? t.InvokeGetExcelValue() ?? "" : PrintedText(c)).ToList();
+                var values = band.Components.Select(c => OneLine(c is StiText t ? t.InvokeGetExcelValue() ?? "" : PrintedText(c))).ToList();
                 if (values.Any(v => v.Length > 0)) text.Append(string.Join("\t", values)).Append('\n');
             }
             return text.ToString();
+        }
+
+        /// <summary>A text's line breaks become spaces, so that a band stays on one line.</summary>
+        private static string OneLine(string text)
+        {
+            return text.Replace("\r\n", " ").Replace('\n', ' ');
         }
 
         private static string PrintedText(StiComponent component)

@@ -105,7 +105,7 @@ namespace Stimulsoft.Report
                 if (target == typeof(DateTime))
                     return text.Length == 0 ? default(DateTime) : DateTime.Parse(text, CultureInfo.InvariantCulture, DateTimeStyles.RoundtripKind);
                 if (target == typeof(bool))
-                    return text.Length != 0 && (text == "1" || bool.Parse(text));
+                    return text == "1" || (text.Length != 0 && text != "0" && bool.Parse(text));
                 if (target.IsEnum) return Enum.Parse(target, text);
                 if (text.Length == 0 && target.IsValueType) return Activator.CreateInstance(target);
             }
