@@ -211,6 +211,21 @@ namespace Reports.Tests
         }
 
         [Fact]
+        public void Spreadsheet_takes_the_figures_without_group_separators()
+        {
+            var data = Sample(false);
+            Lines(data,
+                new Dictionary<string, object> { { "IndexInJournal", 1 }, { "IndexInEntry", 1 }, { "Debit", "1234.50" }, { "Credit", "0" } },
+                new Dictionary<string, object> { { "IndexInJournal", 1 }, { "IndexInEntry", 2 }, { "Debit", "0" }, { "Credit", "1234.50" } });
+
+            var excel = Render(data).ExportExcel();
+
+            Assert.DoesNotContain("\u00A0", excel);
+            Assert.Contains("\nTotal du journal AC /  mars 2024\t1234,50\t1234,50\t", excel);
+            Assert.Contains("\nTotal Journal AC\t1234,50\t1234,50\t", excel);
+        }
+
+        [Fact]
         public void Each_page_reads_its_number_out_of_the_count()
         {
             var report = Render(Sample(true));
