@@ -75,12 +75,12 @@ namespace Stimulsoft.Report
             InvokeEndRender();
         }
 
-        /// <summary>A page on which no band of its body printed is dropped, where other pages
-        /// printed some; the pages are numbered again.</summary>
+        /// <summary>A page on which nothing printed is dropped, and so is one on which no band of
+        /// its body printed where other pages printed some; the pages are numbered again.</summary>
         private void DropPagesWithoutBody()
         {
-            if (!RenderedPages.Any(p => p.HasBody)) return;
-            RenderedPages.RemoveAll(p => !p.HasBody);
+            bool anyBody = RenderedPages.Any(p => p.HasBody);
+            RenderedPages.RemoveAll(p => p.Bands.Count == 0 || (anyBody && !p.HasBody));
             for (int i = 0; i < RenderedPages.Count; i++)
             {
                 RenderedPages[i].Number = i + 1;
@@ -151,11 +151,6 @@ namespace Stimulsoft.Report
         {
             if (outputPage == null) return;
             foreach (var footer in PageFooters(outputPage.Page)) PrintBand(footer, false);
-            if (outputPage.Bands.Count == 0)
-            {
-                RenderedPages.Remove(outputPage);
-                outputOrdinal--;
-            }
             outputPage = null;
             lastOfSource = false;
         }
@@ -184,8 +179,8 @@ namespace Stimulsoft.Report
             {
                 case StiPrintOnType.OnlyFirstPage: return outputOrdinal == 1;
                 case StiPrintOnType.ExceptFirstPage: return outputOrdinal != 1;
-                case StiPrintOnType.OnlyLastPage: return !(component.Parent is StiPageHeaderBand || component is StiPageHeaderBand
-                        || component.Parent is StiPageFooterBand || component is StiPageFooterBand) || lastOfSource;
+                // A body band that prints on the last page only is printed where it falls.
+                case StiPrintOnType.OnlyLastPage: return !(component is StiPageHeaderBand || component is StiPageFooterBand) || lastOfSource;
                 default: return true;
             }
         }

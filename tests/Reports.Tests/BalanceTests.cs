@@ -184,6 +184,7 @@ namespace Reports.Tests
 
             int capital = PageOf(report, "Text6", "10100000");
             int bank = PageOf(report, "Text6", "51200000");
+            Assert.Equal(1, capital);
             Assert.Equal(pageJump, bank != capital);
             Assert.Equal(pageJump, PageOf(report, "Text6", "FDURAND") != capital);
         }
