@@ -89,12 +89,13 @@ namespace Stimulsoft.Report.Dictionary
         }
 
         /// <summary>A column of a row; the text of a data file comes back as the type that the
-        /// source declares for it (its column, or its property of that name).</summary>
+        /// source declares for it (its column, or its property of that name). A column that the
+        /// table doesn't hold reads as DBNull, as an empty cell does.</summary>
         internal object ReadColumn(DataRow row, string column)
         {
             if (row == null) return null;
             var declared = Columns.FirstOrDefault(c => c.Name == column);
-            object value = null;
+            object value = DBNull.Value;
             if (row.Table.Columns.Contains(column)) value = row[column];
             else if (declared != null && row.Table.Columns.Contains(declared.NameInSource)) value = row[declared.NameInSource];
             var type = declared?.Type ?? GetType().GetProperties().FirstOrDefault(p => p.Name == column.Replace('.', '_') && p.GetIndexParameters().Length == 0)?.PropertyType;

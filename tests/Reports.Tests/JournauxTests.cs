@@ -135,6 +135,23 @@ namespace Reports.Tests
         }
 
         [Fact]
+        public void Without_currency_columns_lines_and_account_summary_keep_their_figures()
+        {
+            // A data file of folder-currency journals only holds no currency column at all.
+            var data = Sample(false);
+            foreach (DataTable table in data.Tables)
+                foreach (var column in table.Columns.Cast<DataColumn>().Where(c => c.ColumnName.StartsWith("JournalCurrency")
+                    || c.ColumnName.StartsWith("CurrencyInformations_") || c.ColumnName == "CurrencyCode").ToArray())
+                    table.Columns.Remove(column);
+            var text = Render(data).ExportText();
+
+            Assert.Contains("V | 05/03/24 | F001 | DF001 | 601000 |  Fournitures mars | 100,00 |  | 100,00 | \n", text);
+            Assert.Contains("BU | Devise : Euro\n", text);
+            Assert.Contains("512100 | Banque USD | 92,00 | 9,20 | 82,80\n | Total Rupture 512 | 92,00 | 9,20 | 82,80\n", text);
+            Assert.Contains("Total journal BU | 101,20 | 101,20\n", text);
+        }
+
+        [Fact]
         public void A_month_is_marked_closed_only_for_its_journal()
         {
             var data = Sample(false);
